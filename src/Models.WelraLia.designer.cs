@@ -10,6 +10,403 @@ namespace WelraLia.Models
 	using System.ComponentModel;
 	using System;
 
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Alumno")]
+	public partial class Alumno : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _idAlumno;
+		
+		private EntitySet<FichaMedica> _FichaMedica;
+		
+    #region Definiciones de métodos de extensibilidad
+    partial void OnLoaded();
+    partial void OnValidate(System.Data.Linq.ChangeAction action);
+    partial void OnCreated();
+    partial void OnidAlumnoChanging(int value);
+    partial void OnidAlumnoChanged();
+    #endregion
+		
+		public Alumno()
+		{
+			this._FichaMedica = new EntitySet<FichaMedica>(new Action<FichaMedica>(this.attach_FichaMedica), new Action<FichaMedica>(this.detach_FichaMedica));
+			OnCreated();
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_idAlumno", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int idAlumno
+		{
+			get
+			{
+				return this._idAlumno;
+			}
+			set
+			{
+				if ((this._idAlumno != value))
+				{
+					this.OnidAlumnoChanging(value);
+					this.SendPropertyChanging();
+					this._idAlumno = value;
+					this.SendPropertyChanged("idAlumno");
+					this.OnidAlumnoChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Alumno_FichaMedica", Storage="_FichaMedica", ThisKey="idAlumno", OtherKey="idAlumno")]
+		public EntitySet<FichaMedica> FichaMedica
+		{
+			get
+			{
+				return this._FichaMedica;
+			}
+			set
+			{
+				this._FichaMedica.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_FichaMedica(FichaMedica entity)
+		{
+			this.SendPropertyChanging();
+			entity.Alumno = this;
+		}
+		
+		private void detach_FichaMedica(FichaMedica entity)
+		{
+			this.SendPropertyChanging();
+			entity.Alumno = null;
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Antecedente")]
+	public partial class Antecedente : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _idAntecedente;
+		
+		private System.Nullable<int> _idFichaMedica;
+		
+		private EntityRef<FichaMedica> _FichaMedica;
+		
+    #region Definiciones de métodos de extensibilidad
+    partial void OnLoaded();
+    partial void OnValidate(System.Data.Linq.ChangeAction action);
+    partial void OnCreated();
+    partial void OnidAntecedenteChanging(int value);
+    partial void OnidAntecedenteChanged();
+    partial void OnidFichaMedicaChanging(System.Nullable<int> value);
+    partial void OnidFichaMedicaChanged();
+    #endregion
+		
+		public Antecedente()
+		{
+			this._FichaMedica = default(EntityRef<FichaMedica>);
+			OnCreated();
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_idAntecedente", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int idAntecedente
+		{
+			get
+			{
+				return this._idAntecedente;
+			}
+			set
+			{
+				if ((this._idAntecedente != value))
+				{
+					this.OnidAntecedenteChanging(value);
+					this.SendPropertyChanging();
+					this._idAntecedente = value;
+					this.SendPropertyChanged("idAntecedente");
+					this.OnidAntecedenteChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_idFichaMedica", DbType="Int")]
+		public System.Nullable<int> idFichaMedica
+		{
+			get
+			{
+				return this._idFichaMedica;
+			}
+			set
+			{
+				if ((this._idFichaMedica != value))
+				{
+					if (this._FichaMedica.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.OnidFichaMedicaChanging(value);
+					this.SendPropertyChanging();
+					this._idFichaMedica = value;
+					this.SendPropertyChanged("idFichaMedica");
+					this.OnidFichaMedicaChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FichaMedica_Antecedente", Storage="_FichaMedica", ThisKey="idFichaMedica", OtherKey="idFichaMedica", IsForeignKey=true)]
+		public FichaMedica FichaMedica
+		{
+			get
+			{
+				return this._FichaMedica.Entity;
+			}
+			set
+			{
+				FichaMedica previousValue = this._FichaMedica.Entity;
+				if (((previousValue != value) 
+							|| (this._FichaMedica.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._FichaMedica.Entity = null;
+						previousValue.Antecedente.Remove(this);
+					}
+					this._FichaMedica.Entity = value;
+					if ((value != null))
+					{
+						value.Antecedente.Add(this);
+						this._idFichaMedica = value.idFichaMedica;
+					}
+					else
+					{
+						this._idFichaMedica = default(Nullable<int>);
+					}
+					this.SendPropertyChanged("FichaMedica");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CurriculumVitae")]
+	public partial class CurriculumVitae : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _idCurriculumVitae;
+		
+		private EntitySet<Formacion> _Formacion;
+		
+    #region Definiciones de métodos de extensibilidad
+    partial void OnLoaded();
+    partial void OnValidate(System.Data.Linq.ChangeAction action);
+    partial void OnCreated();
+    partial void OnidCurriculumVitaeChanging(int value);
+    partial void OnidCurriculumVitaeChanged();
+    #endregion
+		
+		public CurriculumVitae()
+		{
+			this._Formacion = new EntitySet<Formacion>(new Action<Formacion>(this.attach_Formacion), new Action<Formacion>(this.detach_Formacion));
+			OnCreated();
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_idCurriculumVitae", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int idCurriculumVitae
+		{
+			get
+			{
+				return this._idCurriculumVitae;
+			}
+			set
+			{
+				if ((this._idCurriculumVitae != value))
+				{
+					this.OnidCurriculumVitaeChanging(value);
+					this.SendPropertyChanging();
+					this._idCurriculumVitae = value;
+					this.SendPropertyChanged("idCurriculumVitae");
+					this.OnidCurriculumVitaeChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="CurriculumVitae_Formacion", Storage="_Formacion", ThisKey="idCurriculumVitae", OtherKey="idCurriculumVitae")]
+		public EntitySet<Formacion> Formacion
+		{
+			get
+			{
+				return this._Formacion;
+			}
+			set
+			{
+				this._Formacion.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_Formacion(Formacion entity)
+		{
+			this.SendPropertyChanging();
+			entity.CurriculumVitae = this;
+		}
+		
+		private void detach_Formacion(Formacion entity)
+		{
+			this.SendPropertyChanging();
+			entity.CurriculumVitae = null;
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Factor")]
+	public partial class Factor : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _idFactor;
+		
+		private EntitySet<FichaMedica> _FichaMedica;
+		
+    #region Definiciones de métodos de extensibilidad
+    partial void OnLoaded();
+    partial void OnValidate(System.Data.Linq.ChangeAction action);
+    partial void OnCreated();
+    partial void OnidFactorChanging(int value);
+    partial void OnidFactorChanged();
+    #endregion
+		
+		public Factor()
+		{
+			this._FichaMedica = new EntitySet<FichaMedica>(new Action<FichaMedica>(this.attach_FichaMedica), new Action<FichaMedica>(this.detach_FichaMedica));
+			OnCreated();
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_idFactor", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int idFactor
+		{
+			get
+			{
+				return this._idFactor;
+			}
+			set
+			{
+				if ((this._idFactor != value))
+				{
+					this.OnidFactorChanging(value);
+					this.SendPropertyChanging();
+					this._idFactor = value;
+					this.SendPropertyChanged("idFactor");
+					this.OnidFactorChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Factor_FichaMedica", Storage="_FichaMedica", ThisKey="idFactor", OtherKey="idFactor")]
+		public EntitySet<FichaMedica> FichaMedica
+		{
+			get
+			{
+				return this._FichaMedica;
+			}
+			set
+			{
+				this._FichaMedica.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_FichaMedica(FichaMedica entity)
+		{
+			this.SendPropertyChanging();
+			entity.Factor = this;
+		}
+		
+		private void detach_FichaMedica(FichaMedica entity)
+		{
+			this.SendPropertyChanging();
+			entity.Factor = null;
+		}
+	}
+	
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.FichaMedica")]
 	public partial class FichaMedica : INotifyPropertyChanging, INotifyPropertyChanged
 	{
@@ -879,6 +1276,186 @@ namespace WelraLia.Models
 		{
 			this.SendPropertyChanging();
 			entity.GrupoSanguineo = null;
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.TipoFormacion")]
+	public partial class TipoFormacion : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _idTipoFormacion;
+		
+		private EntitySet<Formacion> _Formacion;
+		
+    #region Definiciones de métodos de extensibilidad
+    partial void OnLoaded();
+    partial void OnValidate(System.Data.Linq.ChangeAction action);
+    partial void OnCreated();
+    partial void OnidTipoFormacionChanging(int value);
+    partial void OnidTipoFormacionChanged();
+    #endregion
+		
+		public TipoFormacion()
+		{
+			this._Formacion = new EntitySet<Formacion>(new Action<Formacion>(this.attach_Formacion), new Action<Formacion>(this.detach_Formacion));
+			OnCreated();
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_idTipoFormacion", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int idTipoFormacion
+		{
+			get
+			{
+				return this._idTipoFormacion;
+			}
+			set
+			{
+				if ((this._idTipoFormacion != value))
+				{
+					this.OnidTipoFormacionChanging(value);
+					this.SendPropertyChanging();
+					this._idTipoFormacion = value;
+					this.SendPropertyChanged("idTipoFormacion");
+					this.OnidTipoFormacionChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TipoFormacion_Formacion", Storage="_Formacion", ThisKey="idTipoFormacion", OtherKey="idTipoFormacion")]
+		public EntitySet<Formacion> Formacion
+		{
+			get
+			{
+				return this._Formacion;
+			}
+			set
+			{
+				this._Formacion.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_Formacion(Formacion entity)
+		{
+			this.SendPropertyChanging();
+			entity.TipoFormacion = this;
+		}
+		
+		private void detach_Formacion(Formacion entity)
+		{
+			this.SendPropertyChanging();
+			entity.TipoFormacion = null;
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.TipoTitulo")]
+	public partial class TipoTitulo : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _idTipoTitulo;
+		
+		private EntitySet<Formacion> _Formacion;
+		
+    #region Definiciones de métodos de extensibilidad
+    partial void OnLoaded();
+    partial void OnValidate(System.Data.Linq.ChangeAction action);
+    partial void OnCreated();
+    partial void OnidTipoTituloChanging(int value);
+    partial void OnidTipoTituloChanged();
+    #endregion
+		
+		public TipoTitulo()
+		{
+			this._Formacion = new EntitySet<Formacion>(new Action<Formacion>(this.attach_Formacion), new Action<Formacion>(this.detach_Formacion));
+			OnCreated();
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_idTipoTitulo", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int idTipoTitulo
+		{
+			get
+			{
+				return this._idTipoTitulo;
+			}
+			set
+			{
+				if ((this._idTipoTitulo != value))
+				{
+					this.OnidTipoTituloChanging(value);
+					this.SendPropertyChanging();
+					this._idTipoTitulo = value;
+					this.SendPropertyChanged("idTipoTitulo");
+					this.OnidTipoTituloChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="TipoTitulo_Formacion", Storage="_Formacion", ThisKey="idTipoTitulo", OtherKey="idTipoTitulo")]
+		public EntitySet<Formacion> Formacion
+		{
+			get
+			{
+				return this._Formacion;
+			}
+			set
+			{
+				this._Formacion.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_Formacion(Formacion entity)
+		{
+			this.SendPropertyChanging();
+			entity.TipoTitulo = this;
+		}
+		
+		private void detach_Formacion(Formacion entity)
+		{
+			this.SendPropertyChanging();
+			entity.TipoTitulo = null;
 		}
 	}
 }
